@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
+    public Player player;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class Player : MonoBehaviour
 {
     private float playerSpeed = 1.2f;
+    private Animator animator;
     // Start is called before the first frame update
     void Start()
     {
