@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class GameManager : MonoBehaviour
+public class GameManager : MonoBehaviour
 {
     public Player player;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Player : MonoBehaviour
+public class Player : MonoBehaviour
 {
     private float playerSpeed = 1.2f;
     private Animator animator;
